@@ -18,9 +18,9 @@ namespace CheckForFirebird
                 {
                     // The folder constant starts with a backslash, so the path is the 32-bit
                     // program files folder, then \Firebird, then the installer file name.
-                    ProcessStartInfo psar = new ProcessStartInfo(m_strProgramFiles + m_strFolderFireBird + @"\" + m_strExe);
-                    psar.Arguments = "/SILENT /SP-";
-                    Process processFirebird = Process.Start(psar);
+                    ProcessStartInfo startInfo = new ProcessStartInfo(m_strProgramFiles + m_strFolderFireBird + @"\" + m_strExe);
+                    startInfo.Arguments = "/SILENT /SP-";
+                    Process processFirebird = Process.Start(startInfo);
                     // Blocks until the installer exits, so setup only continues once it has
                     // finished.
                     processFirebird.WaitForExit();
