@@ -27,11 +27,10 @@ namespace CheckForFirebird
                     m_bExit = true;
                 }
             }
-            catch (Exception error)
+            catch (Exception)
             {
                 // Any failure, such as a missing installer, is ignored and the program ends
                 // quietly.
-                error.Message.ToString();
             }
         }
     }
